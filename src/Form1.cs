@@ -627,7 +627,7 @@ namespace KirTestApp
                             rootNode.Nodes.Add("Mellannamn :" + person.MiddleName);
                             rootNode.Nodes.Add("Efternamn :" + person.LastName);
                             rootNode.Nodes.Add("COAdress :" + person.COAddress);
-                            rootNode.Nodes.Add("Särskild Adress :" + person.AddressExtension);
+                            rootNode.Nodes.Add("Utökad Adress :" + person.AddressExtension);
                             rootNode.Nodes.Add("PostNr :" + person.PostalCode);
                             rootNode.Nodes.Add("Adress :" + person.Address);
                             rootNode.Nodes.Add("Ort :" + person.PostalAddress);
@@ -755,7 +755,7 @@ namespace KirTestApp
                                 node.Nodes.Add("Tilltalsnamn :" + rel.GivenName);
                                 node.Nodes.Add("Adress :" + rel.Address);
                                 node.Nodes.Add("COAdress: " + rel.COAddress);
-                                node.Nodes.Add("Särskild Adress :" + rel.AddressExtension);
+                                node.Nodes.Add("Utökad Adress :" + rel.AddressExtension);
                                 node.Nodes.Add("Postadress :" + rel.PostalAddress);
                                 node.Nodes.Add("Postnummer :" + rel.PostalCode);
                             }
@@ -860,7 +860,7 @@ namespace KirTestApp
                                 node.Nodes.Add("Tilltalsnamn :" + rel.GivenName);
                                 node.Nodes.Add("Adress :" + rel.Address);
                                 node.Nodes.Add("COAdress: " + rel.COAddress);
-                                node.Nodes.Add("Särskild Adress :" + rel.AddressExtension);
+                                node.Nodes.Add("Utökad Adress :" + rel.AddressExtension);
                                 node.Nodes.Add("Postadress :" + rel.PostalAddress);
                                 node.Nodes.Add("Postnummer :" + rel.PostalCode);
                             }
