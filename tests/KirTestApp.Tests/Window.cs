@@ -1,22 +1,44 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
+using Xunit;
 
 namespace KirTestApp.Tests
 {
+    /// <summary>The stand-in server, started once in the test process for all tests of the collection.</summary>
+    public sealed class ServerFixture : IDisposable
+    {
+        private readonly ServiceHost host = KirServer.Program.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "KirData.xml"));
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+    }
+
+    [CollectionDefinition("Server")]
+    public class ServerCollection : ICollectionFixture<ServerFixture>
+    {
+    }
+
     /// <summary>
     /// Form1 shown under Xvfb and logged in as the data file's user. Press records the text of every
     /// message box that the button opens, and closes it: MessageBox.Show blocks under Mono.
     /// </summary>
     public sealed class Window : IDisposable
     {
-        public readonly Form1 Form = new Form1();
+        public readonly Form1 Form;
         public readonly List<string> Messages = new List<string>();
 
         public Window(string tab)
         {
+            // As Program.Main does, so that the service calls of Form1 do not hang under Mono.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            Form = new Form1();
             Form.Show();
             Set("loginUserName", "kirtest");
             Set("loginPassword", "kir2a");
