@@ -12,7 +12,7 @@ using System.ServiceModel;
 
 namespace KirServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
     public class KirService : IPopulation, ISkatteverket
     {
         private readonly KirData data;
