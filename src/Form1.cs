@@ -24,11 +24,12 @@ namespace KirTestApp
 
         private void button1_Click(object sender, EventArgs e)
         {
+            PopulationClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 GetPersonNode.Nodes.Clear();
-                PopulationClient client = new PopulationClient();
+                client = new PopulationClient();
                 // An empty Server field keeps the endpoint address that PopulationClient reads
                 // from app.config. Only a non-empty value overrides it.
                 if (!String.Equals(tServerAdress.Text, ""))
@@ -147,6 +148,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 // Any service, communication or parsing error stops the remaining repetitions. Its
                 // message is shown, and tree nodes added so far are kept.
                 MessageBox.Show(error.Message);
@@ -156,11 +158,12 @@ namespace KirTestApp
 
         private void button3_Click(object sender, EventArgs e)
         {
+            PopulationClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 ListPersonNode.Nodes.Clear();
-                PopulationClient client = new PopulationClient();
+                client = new PopulationClient();
                 // An empty Server field keeps the endpoint address from app.config.
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
@@ -258,6 +261,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -265,11 +269,12 @@ namespace KirTestApp
 
         private void button4_Click(object sender, EventArgs e)
         {
+            PopulationClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 GetRelationNode.Nodes.Clear();
-                PopulationClient client = new PopulationClient();
+                client = new PopulationClient();
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
                     client.Endpoint.Address = new EndpointAddress(HTTP + tServerAdress.Text + EXTENSIONPOP);
@@ -367,6 +372,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -374,13 +380,14 @@ namespace KirTestApp
 
         private void button5_Click(object sender, EventArgs e)
         {
+            SkatteverketClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 SkatteverketGetPersonNode.Nodes.Clear();
                 // Skatteverket calls go through SkatteverketClient and the EXTENSIONSV path, not
                 // the Population endpoint.
-                SkatteverketClient client = new SkatteverketClient();
+                client = new SkatteverketClient();
 
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
@@ -464,6 +471,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -471,11 +479,12 @@ namespace KirTestApp
 
         private void button6_Click(object sender, EventArgs e)
         {
+            SkatteverketClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 SkatteverketSearchNode.Nodes.Clear();
-                SkatteverketClient client = new SkatteverketClient();
+                client = new SkatteverketClient();
 
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
@@ -566,6 +575,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -574,13 +584,14 @@ namespace KirTestApp
 
         private void button2_click(object sender, EventArgs e)
         {
+            PopulationClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 GetPersonKIRSVNode.Nodes.Clear();
                 // This goes through the Population endpoint even though the result comes from the
                 // SV lookup. The KIRSV operation lives on PopulationClient.
-                PopulationClient client = new PopulationClient();
+                client = new PopulationClient();
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
                     client.Endpoint.Address = new EndpointAddress(HTTP + tServerAdress.Text + EXTENSIONPOP);
@@ -682,6 +693,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -689,13 +701,14 @@ namespace KirTestApp
 
         private void ListRelationsSV_click(object sender, EventArgs e)
         {
+            SkatteverketClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 // This shares its result tree with button4 and button8. Whichever button was
                 // pressed last replaces the contents.
                 GetRelationNode.Nodes.Clear();
-                SkatteverketClient client = new SkatteverketClient();
+                client = new SkatteverketClient();
 
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
@@ -780,6 +793,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
@@ -787,12 +801,13 @@ namespace KirTestApp
 
         private void ListRelationsKIRSV_click(object sender, EventArgs e)
         {
+            PopulationClient client = null;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
                 GetRelationNode.Nodes.Clear();
                 // Uses the Population endpoint for the KIRSV relation operation.
-                PopulationClient client = new PopulationClient();
+                client = new PopulationClient();
                 if (!String.Equals(tServerAdress.Text, ""))
                 {
                     client.Endpoint.Address = new EndpointAddress(HTTP + tServerAdress.Text + EXTENSIONPOP);
@@ -885,6 +900,7 @@ namespace KirTestApp
             }
             catch (Exception error)
             {
+                client?.Abort();
                 MessageBox.Show(error.Message);
                 this.Cursor = Cursors.Default;
             }
