@@ -672,18 +672,18 @@ namespace KirTestApp
                         }
                         else
                         {
-                            string response2 = "";
+                            string message = "";
                             // Requires at least 12 characters in personId, split 8 + 4 for
                             // display.
                             string personNumber = request.personId.Substring(0, 8) + "-" + request.personId.Substring(8, 4);
                             // status is TextBox text, so it is never null. An empty status selects
                             // the shorter message.
                             if (request.status.Length < 1)
-                                response2 = String.Format("Person med personnr {0} saknas!", personNumber);
+                                message = String.Format("Person med personnr {0} saknas!", personNumber);
                             else
-                                response2 = String.Format("Person med personnr {0} och status {1} saknas!", personNumber, request.status);
+                                message = String.Format("Person med personnr {0} och status {1} saknas!", personNumber, request.status);
 
-                            MessageBox.Show(response2);
+                            MessageBox.Show(message);
                         }
                     }
                 }
@@ -774,15 +774,15 @@ namespace KirTestApp
                             }
                             if (relations.Length < 1)
                             {
-                                string response2 = "";
+                                string message = "";
                                 // Requires at least 12 characters in personId. Shorter input
                                 // throws and the catch shows that error instead.
                                 string personNumber = request.personId.Substring(0, 8) + "-" + request.personId.Substring(8, 4);
                                 if (request.typeOfRelation.Length < 1)
-                                    response2 = String.Format("Relationer för person med personnr {0} saknas!", personNumber);
+                                    message = String.Format("Relationer för person med personnr {0} saknas!", personNumber);
                                 else
-                                    response2 = String.Format("Relationer för person med personnr {0} och typ av relation {1} saknas!", personNumber, request.typeOfRelation);
-                                MessageBox.Show(response2);
+                                    message = String.Format("Relationer för person med personnr {0} och typ av relation {1} saknas!", personNumber, request.typeOfRelation);
+                                MessageBox.Show(message);
                             }
                         }
                     }
@@ -881,15 +881,15 @@ namespace KirTestApp
                             }
                             if (relations.Length < 1)
                             {
-                                string response2 = "";
+                                string message = "";
                                 // Requires at least 12 characters in personId, split 8 + 4 for
                                 // display.
                                 string personNumber = request.personId.Substring(0, 8) + "-" + request.personId.Substring(8, 4);
                                 if (request.typeOfRelation.Length < 1)
-                                    response2 = String.Format("Relationer för person med personnr {0} saknas!", personNumber);
+                                    message = String.Format("Relationer för person med personnr {0} saknas!", personNumber);
                                 else
-                                    response2 = String.Format("Relationer för person med personnr {0} och typ av relation {1} saknas!", personNumber, request.typeOfRelation);
-                                MessageBox.Show(response2);
+                                    message = String.Format("Relationer för person med personnr {0} och typ av relation {1} saknas!", personNumber, request.typeOfRelation);
+                                MessageBox.Show(message);
                             }
                         }
                     }
