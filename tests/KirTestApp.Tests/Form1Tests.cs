@@ -8,7 +8,7 @@ namespace KirTestApp.Tests
     [Collection("Server")]
     public class Form1Tests
     {
-        private static readonly string Today = "UpdDatum :" + DateTime.Today.ToString("yyyy-MM-dd");
+        internal static readonly string Today = "UpdDatum :" + DateTime.Today.ToString("yyyy-MM-dd");
 
         [Fact]
         public void ShowsSevenTabs()
@@ -260,7 +260,7 @@ namespace KirTestApp.Tests
                 window.Press("button1");
                 string[] person = window.Tree("GetPersonNode").Single();
                 Assert.Contains("Adress :Nya vägen 7", person);
-                Assert.Contains("UpdDatum :" + DateTime.Today.ToString("yyyy-MM-dd"), person);
+                Assert.Contains(Form1Tests.Today, person);
             }
         }
     }
